@@ -1,6 +1,5 @@
 using System;
 using INFITF;
-using ProductStructureTypeLib;
 using MECMOD;
 using PARTITF;
 using HybridShapeTypeLib;
@@ -538,9 +537,8 @@ namespace Block_erstellen
 
             double R_E = z1 * m_a / (2 * Math.Sin(del * PI / 180));
 
-            // d_e holds the cone distance, not a reference diameter. The labels and log show this
-            // value under the diameter name, and button1_Click reads it back.
-            double d_e = R_E;
+            //Teilkreisdurchmesser aussen, R_E = d_e / (2·sin del)
+            double d_e = z1 * m_a;
 
             //Neuer Fusskegel
             double zeta_a;
@@ -741,6 +739,107 @@ namespace Block_erstellen
 
             return Referenz[9];
         }//private Reference Schnitt(Reference Ebene, double Modul, double d_e, double d_f, double d_a)
+
+
+        //*************************************************************************************************
+        private Sketch Grundkoerper(double m_n, double R_W_a)
+        {//Skizze des Grundkörpers: Halbschnitt in der YZ-Ebene, wird um die Z-Achse gedreht
+
+            Sketch skizze1;
+            Factory2D factory2D1;
+            Axis2D Achse;
+            Constraints Zwaenge;
+            Line2D Teilkegel;
+            Point2D[] punkt2d = new Point2D[4];
+            Line2D[] linie2d = new Line2D[4];
+            Constraint[] Zwang = new Constraint[10];
+            Reference[] Referenz = new Reference[10];
+            string name = "Grundkoerper";
+            int i;
+
+            double del = Convert.ToDouble(Label_Delta.Text);
+            double b = Convert.ToDouble(NUpD_B.Value);
+            double s = Math.Sin(del * PI / 180);
+            double k = Math.Cos(del * PI / 180);
+
+            //Eckpunkte, die Spitze des Teilkegels liegt im Ursprung, das Rad in Richtung -Z
+            double[] Y = new double[4];
+            double[] Z = new double[4];
+            // Outer tip point: the outer pitch point (R_W_a along the pitch cone) plus the
+            // addendum m_n along the back face, which is at right angles to the pitch cone.
+            Y[1] = R_W_a * s + m_n * k;
+            Z[1] = -R_W_a * k + m_n * s;
+            // Inner tip point: the face width b further in along the tip cone.
+            Y[2] = Y[1] - b * s;
+            Z[2] = Z[1] + b * k;
+            // The back face and the inner face meet the axis here.
+            Z[0] = Z[1] - Y[1] * s / k;
+            Z[3] = Z[2] - Y[2] * s / k;
+
+            Referenz[0] = Part1.CreateReferenceFromObject(Part1.OriginElements.PlaneYZ);
+            skizze1 = Part1.MainBody.Sketches.Add(Referenz[0]);
+            skizze1.set_Name(ref name);
+            Achse = skizze1.AbsoluteAxis;
+
+            factory2D1 = skizze1.OpenEdition();
+
+            for (i = 0; i < 4; i++)
+            {
+                punkt2d[i] = factory2D1.CreatePoint(Y[i], Z[i]);
+            }
+
+            //geschlossenes Profil: Rückenfläche, Kopfkegel, Innenfläche, Achse
+            for (i = 0; i < 4; i++)
+            {
+                linie2d[i] = factory2D1.CreateLine(Y[i], Z[i], Y[(i + 1) % 4], Z[(i + 1) % 4]);
+                linie2d[i].StartPoint = punkt2d[i];
+                linie2d[i].EndPoint = punkt2d[(i + 1) % 4];
+            }
+
+            //Teilkegel als Konstruktionslinie von der Spitze zum äusseren Teilkegelpunkt
+            Teilkegel = factory2D1.CreateLine(0, 0, R_W_a * s, -R_W_a * k);
+            Teilkegel.Construction = true;
+
+            Referenz[1] = Part1.CreateReferenceFromGeometry(linie2d[0]);
+            Referenz[2] = Part1.CreateReferenceFromGeometry(linie2d[1]);
+            Referenz[3] = Part1.CreateReferenceFromGeometry(linie2d[2]);
+            Referenz[4] = Part1.CreateReferenceFromGeometry(linie2d[3]);
+            Referenz[5] = Part1.CreateReferenceFromGeometry(Teilkegel);
+            Referenz[6] = Part1.CreateReferenceFromGeometry(Teilkegel.StartPoint);
+            Referenz[7] = Part1.CreateReferenceFromGeometry(Teilkegel.EndPoint);
+            Referenz[8] = Part1.CreateReferenceFromGeometry(Achse.VerticalReference);
+            Referenz[9] = Part1.CreateReferenceFromGeometry(Achse.Origin);
+
+            Zwaenge = skizze1.Constraints;
+            //Profil auf der Drehachse, Teilkegel aus der Spitze
+            Zwang[0] = Zwaenge.AddBiEltCst(CatConstraintType.catCstTypeOn, Referenz[4], Referenz[8]);
+            Zwang[1] = Zwaenge.AddBiEltCst(CatConstraintType.catCstTypeOn, Referenz[6], Referenz[9]);
+            //Teilkegelwinkel und äussere Teilkegellänge
+            Zwang[2] = Zwaenge.AddBiEltCst(CatConstraintType.catCstTypeAngle, Referenz[5], Referenz[8]);
+            Zwang[3] = Zwaenge.AddMonoEltCst(CatConstraintType.catCstTypeLength, Referenz[5]);
+            //Rückenfläche durch den äusseren Teilkegelpunkt, senkrecht zum Teilkegel
+            Zwang[4] = Zwaenge.AddBiEltCst(CatConstraintType.catCstTypeOn, Referenz[7], Referenz[1]);
+            Zwang[5] = Zwaenge.AddBiEltCst(CatConstraintType.catCstTypePerpendicularity, Referenz[1], Referenz[5]);
+            //Kopfkegel im Abstand der Kopfhöhe zum Teilkegel
+            Zwang[6] = Zwaenge.AddBiEltCst(CatConstraintType.catCstTypeParallelism, Referenz[2], Referenz[5]);
+            Zwang[7] = Zwaenge.AddBiEltCst(CatConstraintType.catCstTypeDistance, Referenz[2], Referenz[5]);
+            //Innenfläche im Abstand der Zahnbreite zur Rückenfläche
+            Zwang[8] = Zwaenge.AddBiEltCst(CatConstraintType.catCstTypeParallelism, Referenz[3], Referenz[1]);
+            Zwang[9] = Zwaenge.AddBiEltCst(CatConstraintType.catCstTypeDistance, Referenz[3], Referenz[1]);
+
+            Zwang[2].Mode = CatConstraintMode.catCstModeDrivingDimension;
+            Zwang[2].Dimension.Value = del;
+            Zwang[3].Mode = CatConstraintMode.catCstModeDrivingDimension;
+            Zwang[3].Dimension.Value = R_W_a;
+            Zwang[7].Mode = CatConstraintMode.catCstModeDrivingDimension;
+            Zwang[7].Dimension.Value = m_n;
+            Zwang[9].Mode = CatConstraintMode.catCstModeDrivingDimension;
+            Zwang[9].Dimension.Value = b;
+
+            skizze1.CloseEdition();
+
+            return skizze1;
+        }//private Sketch Grundkoerper(double m_n, double R_W_a)
 
 
 
@@ -971,8 +1070,8 @@ namespace Block_erstellen
             else
             {
                 NUpD_RHO.Enabled = false;
-                // Unchecking the box resets rho to 1, while the designer default is 1.2.
-                NUpD_RHO.Value = System.Convert.ToDecimal(1);
+                // Unchecking the box restores the standard root radius of 1.2.
+                NUpD_RHO.Value = System.Convert.ToDecimal(1.2);
             }
         }//private void checkBox2_CheckedChanged(object sender, EventArgs e)
 
