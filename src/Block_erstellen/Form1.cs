@@ -346,11 +346,10 @@ namespace Block_erstellen
                     else
                     {
                         Modul = m_i;
-                        // For the inner section, d_e is given the cone distance R_W rather than a
-                        // diameter. Schnitt uses d_e/2 as the offset of the profile centre from
-                        // the plane origin, which is consistent with how Berechnen stores the same
-                        // distance as d_e.
-                        d_e = R_W;
+                        // The inner section's virtual diameter, as for the outer one with m_i_alt.
+                        // Schnitt uses d_e/2 as the offset of the profile centre from the plane
+                        // origin.
+                        d_e = z1 / Math.Cos(del * PI / 180) * m_i;
                         h_f = m_i * (1 + c);
                         h_a = m_i;
                         d_f = d_e - 2 * h_f;
@@ -883,9 +882,7 @@ namespace Block_erstellen
             // Dividing z1 by cos 45° gives a virtual tooth count. Example: 16 becomes about 22.63.
             // This 45° is fixed and does not use the cone angle actually computed.
             z1 = z1 / Math.Cos(45 * PI / 180);
-            // The pressure angle is converted with ToInt32, so fractional angles are rounded.
-            // Create_EvolventeEins reads the same control as a double.
-            double alpha1 = Convert.ToInt32(NUpD_ALPHA.Value);
+            double alpha1 = Convert.ToDouble(NUpD_ALPHA.Value);
             double c = Convert.ToDouble(NUpD_C.Value);
             double rho = Convert.ToDouble(NUpD_RHO.Value);
 
