@@ -17,12 +17,12 @@ namespace Block_erstellen
     {
         const double PI = 3.141592653589793; //Setzen Konstante
         /// <summary>
-        /// The log file name is built from the current local time with spaces, dots and colons
-        /// replaced by underscores, so each program start writes a new file in the working
+        /// The log file name is built from the current local time with spaces, dots, slashes and
+        /// colons replaced by underscores, so each program start writes a new file in the working
         /// directory. Two starts within the same second would share a name, and the second start
         /// overwrites the first file.
         /// </summary>
-        string Dateiname = "Daten_" + System.DateTime.Now.ToString().Replace(" ", "_").Replace(".", "_").Replace(":", "_") + ".txt";
+        string Dateiname = "Daten_" + System.DateTime.Now.ToString().Replace(" ", "_").Replace(".", "_").Replace("/", "_").Replace(":", "_") + ".txt";
         string Computername = System.Windows.Forms.SystemInformation.ComputerName.ToString();
 
         MECMOD.Bodies Bodies1;
@@ -203,7 +203,7 @@ namespace Block_erstellen
                     m_n = m_i_alt;
                 }
 
-                d_e = z1 / Math.Cos(del * PI / 180) * m_i_alt;
+                d_e = z1 / Math.Cos(45 * PI / 180) * m_i_alt;
                 h_f = m_i_alt * (1 + c);
                 d_f = d_e - 2 * h_f;
                 h_a = m_i_alt;
@@ -348,8 +348,8 @@ namespace Block_erstellen
                         Modul = m_i;
                         // The inner section's virtual diameter, as for the outer one with m_i_alt.
                         // Schnitt uses d_e/2 as the offset of the profile centre from the plane
-                        // origin.
-                        d_e = z1 / Math.Cos(del * PI / 180) * m_i;
+                        // origin, which must be the involute's centre, Modul·z1/cos 45° / 2.
+                        d_e = z1 / Math.Cos(45 * PI / 180) * m_i;
                         h_f = m_i * (1 + c);
                         h_a = m_i;
                         d_f = d_e - 2 * h_f;
@@ -518,7 +518,7 @@ namespace Block_erstellen
                 del = Convert.ToDouble(NUpD_DELTA.Value);
             }
             else
-            { del = 90 - Math.Atan(Math.Sin(sigma * PI / 180) / (Math.Cos(sigma * PI / 180) + i)) * 180 / PI; }
+            { del = sigma - Math.Atan(Math.Sin(sigma * PI / 180) / (Math.Cos(sigma * PI / 180) + i)) * 180 / PI; }
 
 
             //Normalmodul am Außenkegel bestimmen
@@ -1007,10 +1007,14 @@ namespace Block_erstellen
             double theta_e = 360 / (4 * z1) - alpha_ds1;
 
             // The loop steps the roll angle 1° at a time until the radius exceeds the tip radius
-            // plus 5. The array holds 100 points, so a large module with a small virtual tooth
-            // count can overrun it.
+            // plus 5. A small module needs more than 100 steps, so the arrays grow as needed.
             do
             {
+                if (i == Punkt2D.Length)
+                {
+                    Array.Resize(ref Punkt2D, 2 * i);
+                    Array.Resize(ref Referenz, 2 * i);
+                }
                 R_ges = d_b / 2 * Math.Sqrt(1 + alpha * PI / 180 * (alpha * PI / 180));
                 alpha1 = theta_e + alpha;
 
@@ -1196,11 +1200,9 @@ namespace Block_erstellen
              {
                  if (hilfs_Prozess.Id != aktueller_Prozess.Id)
                  {
-                     // This compares this assembly's path with the current process's own module
-                     // path, not the other process's path. For a managed executable the two
-                     // normally match, so any other process with the same name counts as a running
+                     // Only another process started from this assembly's path counts as a running
                      // copy.
-                     if(Assembly.GetExecutingAssembly().Location.Replace("/", "\\") == aktueller_Prozess.
+                     if(Assembly.GetExecutingAssembly().Location.Replace("/", "\\") == hilfs_Prozess.
                          MainModule.FileName)return true;
                  } //Id
              }// prozesse

@@ -41,6 +41,25 @@ namespace Kegelrad.Tests
         }
 
         [Fact]
+        public void Start_DatumMitSchraegstrichen_LegtLogDateiImArbeitsordnerAn()
+        {
+            CultureInfo deutsch = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                using (Form1 formular = new Form1())
+                {
+                    Assert.DoesNotContain("/", LogDatei(formular));
+                    Assert.True(File.Exists(LogDatei(formular)));
+                }
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = deutsch;
+            }
+        }
+
+        [Fact]
         public void Kegelradtyp_SchaltetDuplexEingabenFrei()
         {
             string[] duplex = { "NUpD_DELTA", "NUpD_DELTA_a", "NUpD_DELTA_f", "NUpD_ZETA_a", "NUpD_ZETA_f" };
@@ -114,6 +133,19 @@ namespace Kegelrad.Tests
 
                 Assert.Equal(4, Zahl(formular, "Label_h_a"), 6);
                 Assert.Equal(64, Zahl(formular, "Label_d_e"), 6);
+            }
+        }
+
+        [Fact]
+        public void Berechnen_Achsenwinkel60_Teilkegelwinkel30()
+        {
+            using (Form1 formular = Oeffnen("V1 Standardkegel"))
+            {
+                Suche<NumericUpDown>(formular, "NUpD_SIGMA").Value = 60;
+                Suche<Button>(formular, "ButBERECHNEN").PerformClick();
+
+                // z1 = z2: beide Räder haben den halben Achsenwinkel
+                Assert.Equal(30, Zahl(formular, "Label_Delta"), 6);
             }
         }
 

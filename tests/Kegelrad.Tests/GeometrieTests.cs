@@ -84,12 +84,42 @@ namespace Kegelrad.Tests
                     Assert.All(Alle(teil, art), e => Assert.True(e.Verborgen, e.ToString()));
                 }
                 Assert.Equal(10, Suche<StatusStrip>(formular, "statusStrip1").Items.OfType<ToolStripProgressBar>().Single().Value);
+            }
+        }
 
-                // Mitte des inneren Profils bei -d_e/2, d_e = z1 / cos(del) · m_i
-                Element innen = Alle(teil, "HybridShapePlaneAngle").Last();
-                double m_i = 4 - 21 * Math.Sin(Math.PI / 4) / 16;
-                Element mitte = Alle(teil, "HybridShapePointOnPlane").Single(p => ReferenceEquals(p.Werte[0], innen) && (double)p.Werte[1] == 0);
-                Assert.Equal(-16 / Math.Cos(Math.PI / 4) * m_i / 2, (double)mitte.Werte[2], 9);
+        [Fact]
+        public void GeometrieErzeugen_Duplex_TrimmkreiseUmDieMitteDerEvolvente()
+        {
+            using (Form1 formular = Oeffnen("V2 Duplexkegel"))
+            {
+                Teildokument teil = Erzeugen(formular);
+
+                // del = 55,305°; Modul aussen m_i_alt, innen m_i; Mitte der Evolvente bei -Modul·z1/cos45°/2
+                double s = Math.Sin(55.305 * Math.PI / 180);
+                double[] modul = { 4 + 20 * s / 16, 4 - 21 * s / 16 };
+                Element[] ebenen = Alle(teil, "HybridShapePlaneAngle").ToArray();
+                for (int i = 0; i < 2; i++)
+                {
+                    Element mitte = Alle(teil, "HybridShapePointOnPlane").Single(p => ReferenceEquals(p.Werte[0], ebenen[i]) && (double)p.Werte[1] == 0);
+                    Assert.Equal(-modul[i] * 16 / Math.Cos(Math.PI / 4) / 2, (double)mitte.Werte[2], 9);
+                }
+            }
+        }
+
+        [Fact]
+        public void GeometrieErzeugen_KleinerModul_EvolventeMitMehrAls100Punkten()
+        {
+            using (Form1 formular = Oeffnen("V1 Standardkegel"))
+            {
+                Suche<NumericUpDown>(formular, "NUpD_MN").Value = 0.5m;
+                Suche<NumericUpDown>(formular, "NUpD_B").Value = 2;
+                Suche<CheckBox>(formular, "checkBox2").Checked = true;
+                Suche<NumericUpDown>(formular, "NUpD_RHO").Value = 0.1m;
+
+                Teildokument teil = Erzeugen(formular);
+
+                Assert.Single(Alle(teil, "Remove"));
+                Assert.Contains(Alle(teil, "HybridShapeSpline"), e => e.Inhalt.Count > 100);
             }
         }
 
