@@ -15,7 +15,7 @@ namespace Block_erstellen
 {
     public partial class Form1 : Form
     {
-        const double PI = 3.141592653589793; //Setzen Konstante
+        const double PI = Math.PI; //Setzen Konstante
         /// <summary>
         /// The log file name is built from the current local time with spaces, dots, slashes and
         /// colons replaced by underscores, so each program start writes a new file in the working
@@ -23,7 +23,7 @@ namespace Block_erstellen
         /// overwrites the first file.
         /// </summary>
         string Dateiname = "Daten_" + System.DateTime.Now.ToString().Replace(" ", "_").Replace(".", "_").Replace("/", "_").Replace(":", "_") + ".txt";
-        string Computername = System.Windows.Forms.SystemInformation.ComputerName.ToString();
+        string Computername = System.Windows.Forms.SystemInformation.ComputerName;
 
         MECMOD.Bodies Bodies1;
         MECMOD.Part Part1;
@@ -86,11 +86,10 @@ namespace Block_erstellen
                 // with their earlier values and returns 1.
                 o = System.Runtime.InteropServices.Marshal.GetActiveObject("Catia.Application");
                 INFITF.Application c = (INFITF.Application)o;
-                string temp = "Part";
-                object blob = c.Documents.Add(ref temp);
+                string Dokumenttyp = "Part";
                 // With "as", a result that is not a PartDocument yields null, and the next line
                 // then throws inside this try. That path also returns 1.
-                PartDocument1 = blob as PartDocument;
+                PartDocument1 = c.Documents.Add(ref Dokumenttyp) as PartDocument;
                 Part1 = PartDocument1.Part;
             }//try
 
@@ -439,7 +438,7 @@ namespace Block_erstellen
 
                     Part1.Update();
 
-                    angle = 360.0 / Convert.ToDouble(z1);
+                    angle = 360.0 / z1;
 
                     // The pattern uses null as the item to copy, so it takes the current in-work
                     // feature. This is why the close surface and mirror must be created just
@@ -496,13 +495,12 @@ namespace Block_erstellen
 
             // The combo box shows its placeholder text until a gear type is picked, and
             // calculating before that is refused. Any other typed text falls through as V1 or V3.
-            bool val = !(Berechnungsauswahl.Text == "Auswahl Kegelradtyp");
-            if (val == false)
+            if (Berechnungsauswahl.Text == "Auswahl Kegelradtyp")
             {
                 toolStripStatusLabel1.Text = "Bitte zuerst den Kegelradtyp auswählen.";
 
                 return; 
-            }//if (val == false)
+            }//if (Berechnungsauswahl.Text == "Auswahl Kegelradtyp")
 
             z1 = Convert.ToDouble(NUpD_Z1.Value);
             z2 = Convert.ToDouble(NUpD_Z2.Value);
@@ -599,8 +597,7 @@ namespace Block_erstellen
             toolStripStatusLabel1.Text = ""; 
             // If another process with the same executable path is found, the application exits
             // before the user can work.
-            bool val = ProgrammLaeuftSchon();
-            if (val)
+            if (ProgrammLaeuftSchon())
             {
                 MessageBox.Show("Abbruch des Versuches!\r\nProgramm läuft bereits", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 System.Windows.Forms.Application.Exit();
@@ -1072,7 +1069,7 @@ namespace Block_erstellen
             {
                 NUpD_RHO.Enabled = false;
                 // Unchecking the box restores the standard root radius of 1.2.
-                NUpD_RHO.Value = System.Convert.ToDecimal(1.2);
+                NUpD_RHO.Value = 1.2m;
             }
         }//private void checkBox2_CheckedChanged(object sender, EventArgs e)
 
@@ -1084,7 +1081,7 @@ namespace Block_erstellen
             {
                 NUpD_C.Enabled = false;
                 // Unchecking the box restores the standard tip clearance factor of 0.25.
-                NUpD_C.Value = System.Convert.ToDecimal(0.25);
+                NUpD_C.Value = 0.25m;
             }
         }//private void checkBox1_CheckedChanged(object sender, EventArgs e)
 
@@ -1110,12 +1107,9 @@ namespace Block_erstellen
 
         void progressbar()
         {
-            int progress = toolStripProgressBar1.Value; 
             // The bar's maximum is 10. If more steps are taken before a reset, setting Value past
             // that throws, so ButBERECHNEN_Click resets the value to 0.
-            toolStripProgressBar1.Value = progress + 1; 
-
-            return; 
+            toolStripProgressBar1.Value++;
         }
 
 
