@@ -62,7 +62,7 @@ namespace Block_erstellen
         {
             // The return value is 0 when a part document was created and 1 on any failure.
             // button1_Click stops building geometry when it gets 1.
-            int Catia_gestartet = 0;
+            int Catia_Fehler = 0;
             object o;
 
             try
@@ -76,7 +76,7 @@ namespace Block_erstellen
             {
                 MessageBox.Show("CATIA nicht gestartet\r\nBitte Programm starten", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 System.Windows.Forms.Application.Exit();
-                Catia_gestartet = 1;
+                Catia_Fehler = 1;
             }
 
             try
@@ -96,11 +96,11 @@ namespace Block_erstellen
             catch
             {
                 MessageBox.Show("Abbruch des Versuches!\r\nProgramm neu starten", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                Catia_gestartet = 1;
+                Catia_Fehler = 1;
 
             }
 
-            return Catia_gestartet;
+            return Catia_Fehler;
         }
 
 
@@ -109,7 +109,7 @@ namespace Block_erstellen
         {
             toolStripProgressBar1.Value = 0;
 
-            int catia_com_gestartet = 0;
+            int catia_com_Fehler = 0;
             OriginElements originel;
             Point2D[] punkt2d = new Point2D[100];
             Circle2D[] kreis2d = new Circle2D[100];
@@ -145,8 +145,8 @@ namespace Block_erstellen
             {
 
 
-                catia_com_gestartet = Catia_starten();
-                if (catia_com_gestartet == 1)
+                catia_com_Fehler = Catia_starten();
+                if (catia_com_Fehler == 1)
                 {
                     return;
                 }
@@ -571,21 +571,21 @@ namespace Block_erstellen
             toolStripStatusLabel1.Text = "Berechnung durchgeführt. Geometrie kann erzeugt werden.";
 
             //Ausgabe Datei erstellen. 
-            string name;
+            string Zeile;
             // The tip diameter line is written twice, and the ratio and addendum lines carry the
             // unit mm. Any reader of the log has to allow for this.
-            name = "Kopfkreisdurchmesser: " + Label_d_a.Text + "mm.";
-            Ausschreiben(name);
-            name = "Übersetzung: " + Label_U.Text + "mm.";
-            Ausschreiben(name);
-            name = "Fusshöhe: " + Label_h_a.Text + "mm."; 
-            Ausschreiben(name);
-            name = "Fuskreisdurchmesser: " + Label_d_f.Text + "mm."; 
-            Ausschreiben(name);
-            name = "Teilkegellänge: " + Label_R_e.Text + "mm."; 
-            Ausschreiben(name);
-            name = "Kopfkreisdurchmesser: " + Label_d_a.Text + "mm."; 
-            Ausschreiben(name);
+            Zeile = "Kopfkreisdurchmesser: " + Label_d_a.Text + "mm.";
+            Ausschreiben(Zeile);
+            Zeile = "Übersetzung: " + Label_U.Text + "mm.";
+            Ausschreiben(Zeile);
+            Zeile = "Fusshöhe: " + Label_h_a.Text + "mm."; 
+            Ausschreiben(Zeile);
+            Zeile = "Fuskreisdurchmesser: " + Label_d_f.Text + "mm."; 
+            Ausschreiben(Zeile);
+            Zeile = "Teilkegellänge: " + Label_R_e.Text + "mm."; 
+            Ausschreiben(Zeile);
+            Zeile = "Kopfkreisdurchmesser: " + Label_d_a.Text + "mm."; 
+            Ausschreiben(Zeile);
 
         }//function Berechnen
 
